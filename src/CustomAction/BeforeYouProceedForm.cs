@@ -147,7 +147,7 @@ namespace CustomAction
 								btnUninstall.Text = string.Format("Uninstall");
 								btnCancel.Text = string.Format("Exporteren");
 								break;
-							case "se-FI":
+							case "fi":
 								lbBeforeYouProceed.Text = string.Format("Ennen kuin jatkat!");
 								lbPleaseNote.Text = string.Format("Huomaa, että kaikki salatut kohteita ei enää taataan ilman {0} oikein toimivat laitteessa.{1}Pelastaa suojaamattomaan kopion kohteita valitun tietokoneen sijaintiin, klikkaa 'Viedä' -painiketta.", Setup.LabelSetup.LabelName, Environment.NewLine);
 								btnUninstall.Text = string.Format("Uninstall");

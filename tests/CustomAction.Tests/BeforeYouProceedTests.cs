@@ -78,11 +78,13 @@ namespace CustomAction.Tests
 		}
 
 		/// <summary>
-		/// The variant and language branches: a listed language, a language that the switch does
-		/// not list (English), and a variant that no case names (the designer's texts).
+		/// The variant and language branches: listed languages (Finnish by its two-letter code), a
+		/// language that the switch does not list (English), and a variant that no case names (the
+		/// designer's texts).
 		/// </summary>
 		[Theory]
 		[InlineData("FilesManager", "fr-FR", "Avant de commencer!", "Désinstaller", "Déchiffrer", "sans Some Product qui fonctionne")]
+		[InlineData("PasswordManager", "fi-FI", "Ennen kuin jatkat!", "Uninstall", "Viedä", "ilman Some Product oikein")]
 		[InlineData("PasswordManager", "zh-CN", "Before You Proceed!", "Uninstall", "Export", "please click the 'Export' button.")]
 		[InlineData("Other", "de-DE", "Before You Proceed!", "Uninstall", "Decrypt", "")]
 		public void TextsFollowVariantAndLanguage(string variant, string culture, string heading, string uninstall, string other, string inNote)
