@@ -20,8 +20,8 @@ using CustomAction.Translation;
 namespace CustomAction
 {
 	/// <summary>
-	/// The shown code never acts on the choice: it only records it in IsUninstall for the code that
-	/// shows this form.
+	/// This form never acts on the choice: it only records it in IsUninstall for the code that
+	/// shows it.
 	/// </summary>
 	public class BeforeYouProceedForm : Form
 	{
@@ -255,7 +255,7 @@ namespace CustomAction
 
 		/// <summary>
 		/// Despite its name, this is the Decrypt or Export button. It closes the form with
-		/// IsUninstall still false, and the shown code does no decryption or export itself.
+		/// IsUninstall still false, and this form does no decryption or export itself.
 		/// </summary>
 		private void btnCancel_Click(object sender, EventArgs e)
 		{
